@@ -10,7 +10,7 @@ public class GetRandomTexture : MonoBehaviour
     {
         // Example: four textures and a random value of 0.6 give Ceil(2.4) = 3, so index 2.
         rndNr = Mathf.Ceil(Random.value * (textures).Length);
-        rndNr -= 1;
+        if (rndNr > 0) rndNr -= 1;
         this.renderer.material.mainTexture = textures[(int) rndNr];
     }
 
