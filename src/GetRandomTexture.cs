@@ -9,7 +9,7 @@ public class GetRandomTexture : MonoBehaviour
     public virtual void Awake()
     {
         // Example: four textures and a random value of 0.6 give Ceil(2.4) = 3, so index 2.
-        rndNr = Mathf.Ceil(Random.value * (textures).Length);
+        rndNr = Mathf.Ceil(Random.value * textures.Length);
         if (rndNr > 0) rndNr -= 1;
         this.renderer.material.mainTexture = textures[(int) rndNr];
     }
